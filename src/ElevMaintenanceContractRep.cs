@@ -2,7 +2,6 @@ namespace ElevReports
 {
     using DevExpress.Drawing;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraReports.Serialization;
     using System;
     using System.Linq;
     using DevExpress.DataAccess.Sql;
