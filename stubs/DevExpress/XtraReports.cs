@@ -79,6 +79,20 @@ namespace DevExpress.XtraReports.UI
         internal virtual void Print(TextWriter writer, Dictionary<string, object> row)
         {
         }
+
+        /// <summary>
+        /// Prints each of the controls that no BeforePrint handler cancels.
+        /// </summary>
+        internal static void PrintEach(IEnumerable<XRControl> controls, TextWriter writer, Dictionary<string, object> row)
+        {
+            foreach (var control in controls)
+            {
+                if (control.Prepare(row))
+                {
+                    control.Print(writer, row);
+                }
+            }
+        }
     }
 
     public class Band : XRControl
@@ -90,13 +104,7 @@ namespace DevExpress.XtraReports.UI
         /// </summary>
         internal override void Print(TextWriter writer, Dictionary<string, object> row)
         {
-            foreach (var control in Controls.OrderBy(control => control.LocationFloat.Y))
-            {
-                if (control.Prepare(row))
-                {
-                    control.Print(writer, row);
-                }
-            }
+            PrintEach(Controls.OrderBy(control => control.LocationFloat.Y), writer, row);
         }
     }
 
@@ -130,13 +138,7 @@ namespace DevExpress.XtraReports.UI
 
         internal override void Print(TextWriter writer, Dictionary<string, object> row)
         {
-            foreach (var tableRow in Rows)
-            {
-                if (tableRow.Prepare(row))
-                {
-                    tableRow.Print(writer, row);
-                }
-            }
+            PrintEach(Rows, writer, row);
         }
     }
 
