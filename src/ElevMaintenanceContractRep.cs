@@ -41,7 +41,7 @@ namespace ElevReports
         /// <summary>
         /// Shared by the contract, start and end date cells. The bound date column arrives as text.
         /// If it does not parse under the current culture, the cell prints blank. If it parses, it
-        /// is shifted from the server's local zone into the store's default zone and printed as
+        /// is shifted from UTC into the store's default zone and printed as
         /// dd-MM-yyyy, so 2024-03-05 prints as 05-03-2024.
         /// </summary>
         void cellContractDate_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
@@ -51,7 +51,7 @@ namespace ElevReports
             {
                 var isDate = DateTime.TryParse(cell.Text, out DateTime utcDate);
                 var dateTimeHelper = EngineContext.Current.Resolve<IDateTimeHelper>();
-                cell.Text = isDate ? dateTimeHelper.ConvertToUserTime(utcDate, TimeZoneInfo.Local, dateTimeHelper.DefaultStoreTimeZone).ToString("dd-MM-yyyy") : string.Empty;
+                cell.Text = isDate ? dateTimeHelper.ConvertToUserTime(utcDate, TimeZoneInfo.Utc, dateTimeHelper.DefaultStoreTimeZone).ToString("dd-MM-yyyy") : string.Empty;
             }
         }
 

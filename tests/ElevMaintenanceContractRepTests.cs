@@ -71,13 +71,25 @@ namespace ElevReports.Tests
         public void DatesShiftIntoTheStoreZoneAndAnEmptyDateStaysEmpty()
         {
             var lateEvening = new DateTime(2026, 3, 5, 22, 0, 0);
-            var zoneAhead = TimeZoneInfo.GetSystemTimeZones()
-                .First(zone => zone.GetUtcOffset(lateEvening) - TimeZoneInfo.Local.GetUtcOffset(lateEvening) >= TimeSpan.FromHours(3));
+            var zoneAhead = TimeZoneInfo.GetSystemTimeZones().First(zone => zone.GetUtcOffset(lateEvening) >= TimeSpan.FromHours(3));
             Insert("Setting", "Id, Name, Value, StoreId", [9001, "datetimesettings.defaultstoretimezoneid", zoneAhead.Id, 0]);
             Insert("elevmaintenancecontract", "Id, MaintenanceContractNum, MaintenanceContractDateUtc, MaintenanceContractEndDateUtc, CorporateId",
                 [9003, "MC-9003", lateEvening, null, 9001]);
 
-            var lines = Print(9003);
+            // The server runs in the store's zone too, so only a shift from UTC moves the date.
+            var serverZone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", zoneAhead.Id);
+            TimeZoneInfo.ClearCachedData();
+            string[] lines;
+            try
+            {
+                lines = Print(9003);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", serverZone);
+                TimeZoneInfo.ClearCachedData();
+            }
 
             Assert.Contains("06-03-2026 | تاريخ العقد | MC-9003 | رقم العقد", lines);
             Assert.Contains(" | تاريخ نهاية العقد", lines);
