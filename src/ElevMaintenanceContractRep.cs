@@ -21,9 +21,9 @@ namespace ElevReports
         /// <summary>
         /// The report filters rows on this parameter, so only the contract with this id is printed.
         /// </summary>
-        public ElevMaintenanceContractRep(int receiptreportNum) : this()
+        public ElevMaintenanceContractRep(int maintenanceContractId) : this()
         {
-            Parameters["MaintenanceContract_id"].Value = receiptreportNum;
+            Parameters["MaintenanceContract_id"].Value = maintenanceContractId;
         }
         /// <summary>
         /// These fields resolve from the engine while the report is being built, so the engine must
