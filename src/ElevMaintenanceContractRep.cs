@@ -884,7 +884,6 @@ namespace ElevReports
         XRTableCell cellCustomerID;
         XRTableCell xrTableCell37;
         XRTableCell xrTableCell41;
-        XRTableCell cellContractStartD;
         XRTableCell xrTableCell39;
         XRTableRow xrTableRow5;
         XRTableCell cellContractEndDate;
